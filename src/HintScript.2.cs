@@ -4,8 +4,6 @@ using UnityEngine;
 
 public partial class HintScript : MonoBehaviour {
 
-    GameObject HintBut;
-
     IEnumerator AnimAcKapa(GameObject obj){
         obj.GetComponent<Animator>().enabled = true;
         // Animator stays enabled about two seconds of scaled game time; Time.timeScale changes
