@@ -5,6 +5,49 @@ using System.Collections.Generic;
 
 public partial class HintPlusScript : MonoBehaviour
 {
+    public static HintPlusScript HintPlus;
+
+    Scene Sahne;
+    int SahneNameInt;
+    GameObject HedefCopy;
+    GameObject Isik1Copy, Isik2Copy, Isik3Copy;
+
+    List<GameObject> HedeflerHintList = new List<GameObject>();
+    List<GameObject> Y1IsiklarList = new List<GameObject>();
+    List<GameObject> Y2IsiklarList = new List<GameObject>();
+    List<GameObject> Y3IsiklarList = new List<GameObject>();
+
+    void Awake()
+    {
+        HintPlus = this;
+    }
+
+    void Start()
+    {
+        Sahne = SceneManager.GetActiveScene();
+
+        YolHedefleriTopla();
+        IsikHedefleriTopla();
+    }
+
+    /// <summary>
+    /// Lights an open slot (its collider still enabled) and one of this level's lights together.
+    /// The button and the count of uses are Yonetici2Script's.
+    /// </summary>
+    public void HintPlusGoster()
+    {
+        List<GameObject> AcikHedefler = HedeflerHintList.FindAll(h => h.GetComponent<BoxCollider>().enabled);
+
+        List<GameObject> Isiklar = new List<GameObject>(Y1IsiklarList);
+        Isiklar.AddRange(Y2IsiklarList);
+        Isiklar.AddRange(Y3IsiklarList);
+
+        if (AcikHedefler.Count > 0)
+        {
+            StartCoroutine(AnimAcKapa(AcikHedefler[Random.Range(0, AcikHedefler.Count)], Isiklar[Random.Range(0, Isiklar.Count)]));
+        }
+    }
+
     IEnumerator AnimAcKapa(GameObject obj, GameObject obj2)
     {
         obj.GetComponent<Animator>().enabled = true;

@@ -36,4 +36,15 @@ public partial class HintScript : MonoBehaviour {
             HedeflerHintList.Add(HedefCopy);
         }
     }
+
+    public void HintGoster() {
+        // Open slots still have their collider enabled: the ones a level fills were closed at
+        // start, and a road piece closes its own slot when it snaps.
+        List<GameObject> AcikHedefler = HedeflerHintList.FindAll(h => h.GetComponent<BoxCollider>().enabled);
+
+        if (AcikHedefler.Count > 0) {
+            StartCoroutine(AnimAcKapa(AcikHedefler[Random.Range(0, AcikHedefler.Count)]));
+        }
+        StartCoroutine(HintButKapa());
+    }
 }
