@@ -1,0 +1,108 @@
+// The start: does the host's part of Unity for this game. It fills the stand-ins' settings,
+// registers the scenes (Scenes.cs) in build order, loads the first one and plays a player's
+// commands from standard input, one a line:
+//   click NAME     clicks the active object of that name
+//   drag NAME X Y  drags the road piece NAME to the world point X Y and lets go
+//   wait S         runs S seconds of game frames
+//   show           prints the scene, its active texts and what can be clicked or dragged
+//   quit           ends the game (so does the end of the input)
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Text.RegularExpressions;
+using GoogleMobileAds.Api;
+using UnityEngine;
+using UnityEngine.EventSystems;
+using UnityEngine.Purchasing;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+
+public static class Game
+{
+    public static void Main()
+    {
+        Start();
+        for (string line; !Host.QuitRequested && (line = Console.ReadLine()) != null;)
+            if (!Command(line)) break;
+    }
+
+    public static void Start()
+    {
+        Host.Reset();
+        UnityPurchasing.Prices = new Dictionary<string, string>
+        {
+            ["1250gold"] = "$0.99", ["3000gold"] = "$1.99", ["7500gold"] = "$3.99", ["18000gold"] = "$7.99",
+        };
+        RewardBasedVideoAd.RewardAmount = 100;
+        Scenes.Register();
+        Host.LoadFirstScene();
+        Host.Frame();
+    }
+
+    // Plays one command; false once the game has ended.
+    public static bool Command(string line)
+    {
+        var words = line.Split(' ', StringSplitOptions.RemoveEmptyEntries);
+        if (words.Length == 0) return true;
+        if (Console.IsInputRedirected) Console.WriteLine("> " + line.Trim());
+        bool done;
+        switch (words[0])
+        {
+            case "click" when words.Length == 2:
+                done = Host.Click(words[1]);
+                break;
+            case "drag" when words.Length == 4:
+                done = Drag(words[1], Number(words[2]), Number(words[3]));
+                break;
+            case "wait" when words.Length == 2:
+                Host.Run(Number(words[1]));
+                done = true;
+                break;
+            case "show":
+                Show();
+                done = true;
+                break;
+            case "quit":
+                return false;
+            default:
+                Console.WriteLine("commands: click NAME | drag NAME X Y | wait S | show | quit");
+                return true;
+        }
+        if (!done) Console.WriteLine("nothing active named " + words[1]);
+        return !Host.QuitRequested;
+    }
+
+    static float Number(string word) => float.Parse(word, CultureInfo.InvariantCulture);
+
+    // Presses on the piece, moves the pointer to the point, lets the physics see it there, releases.
+    public static bool Drag(string name, float x, float y)
+    {
+        var piece = GameObject.Find(name);
+        var camera = Camera.main;
+        if (piece == null || camera == null) return false;
+        Host.PointerDown(camera.WorldToScreenPoint(piece.transform.position));
+        Host.Frame();
+        Host.PointerMove(camera.WorldToScreenPoint(new Vector3(x, y, 0f)));
+        Host.Run(0.1f);
+        Host.PointerUp();
+        Host.Frame();
+        return true;
+    }
+
+    static void Show()
+    {
+        var active = Host.Objects.Where(o => o.activeInHierarchy).ToList();
+        Console.WriteLine("scene: " + SceneManager.GetActiveScene().name);
+        foreach (var o in active)
+            if ((o.GetComponent<Text>()?.text ?? o.GetComponent<TextMesh>()?.text) is string text)
+                Console.WriteLine("  " + o.name + ": " + Plain(text));
+        var clickable = active.Where(o => o.GetComponent<Button>() != null || o.GetComponent<IPointerClickHandler>() != null || o.GetComponent<YolDondurmeScript>() != null);
+        Console.WriteLine("click: " + string.Join(", ", clickable.Select(o => o.name + (o.GetComponent<Button>() is Button b && !b.interactable ? " (not interactable)" : ""))));
+        var pieces = active.Where(o => o.tag == "yollar" && o.GetComponents<MonoBehaviour>().All(s => s.enabled));
+        Console.WriteLine("drag: " + string.Join(", ", pieces.Select(o => o.name)));
+    }
+
+    // The text as the screen shows it: rich-text colour tags drawn, line breaks as " / ".
+    public static string Plain(string text) => Regex.Replace(Regex.Replace(text, "</?color[^>]*>", ""), @"\s*\n\s*", " / ");
+}
