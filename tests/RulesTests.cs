@@ -92,6 +92,18 @@ public class RulesTests : Play
     }
 
     [Fact]
+    public void AWinWithoutAStarPaysNoGold()
+    {
+        OpenLevel(1);
+        Type("drag Kavsak1-1 0 -3", "click Start", "wait 6");
+        Assert.Equal("level 1 / Completed", Shown("KazandiKaybettiText"));
+        Assert.Equal("gold 0", Shown("KazanilanAltinText"));
+        Assert.Equal(0, Gold);
+        Assert.Equal(1, PlayerPrefs.GetInt("1"));
+        Assert.Equal(1, PlayerPrefs.GetInt("2"));
+    }
+
+    [Fact]
     public void TimeRunningOutLosesTheLevel()
     {
         OpenLevel(1);
