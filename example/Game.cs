@@ -47,16 +47,17 @@ public static class Game
         if (words.Length == 0) return true;
         if (Console.IsInputRedirected) Console.WriteLine("> " + line.Trim());
         bool done;
+        float x = 0f, y = 0f;
         switch (words[0])
         {
             case "click" when words.Length == 2:
                 done = Host.Click(words[1]);
                 break;
-            case "drag" when words.Length == 4:
-                done = Drag(words[1], Number(words[2]), Number(words[3]));
+            case "drag" when words.Length == 4 && Number(words[2], out x) && Number(words[3], out y):
+                done = Drag(words[1], x, y);
                 break;
-            case "wait" when words.Length == 2:
-                Host.Run(Number(words[1]));
+            case "wait" when words.Length == 2 && Number(words[1], out x):
+                Host.Run(x);
                 done = true;
                 break;
             case "show":
@@ -73,7 +74,7 @@ public static class Game
         return !Host.QuitRequested;
     }
 
-    static float Number(string word) => float.Parse(word, CultureInfo.InvariantCulture);
+    static bool Number(string word, out float value) => float.TryParse(word, NumberStyles.Float, CultureInfo.InvariantCulture, out value);
 
     // Presses on the piece, moves the pointer to the point, lets the physics see it there, releases.
     public static bool Drag(string name, float x, float y)
