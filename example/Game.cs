@@ -4,7 +4,8 @@
 //   click NAME     clicks the active object of that name
 //   drag NAME X Y  drags the road piece NAME to the world point X Y and lets go
 //   wait S         runs S seconds of game frames
-//   show           prints the scene, its active texts and what can be clicked or dragged
+//   show           prints the scene, its active texts, what can be clicked or dragged, a level's
+//                  board and the star images shown
 //   quit           ends the game (so does the end of the input)
 using System;
 using System.Collections.Generic;
@@ -102,6 +103,39 @@ public static class Game
         Console.WriteLine("click: " + string.Join(", ", clickable.Select(o => o.name + (o.GetComponent<Button>() is Button b && !b.interactable ? " (not interactable)" : ""))));
         var pieces = active.Where(o => o.tag == "yollar" && o.GetComponents<MonoBehaviour>().All(s => s.enabled));
         Console.WriteLine("drag: " + string.Join(", ", pieces.Select(o => o.name)));
+        Board(active);
+        var stars = active.Where(o => Regex.IsMatch(o.name, "^YildizF?[123]$")).GroupBy(o => o.transform.parent.gameObject)
+            .Select(g => (g.Key.GetComponent<LSBKontrolScript>() != null ? g.Key.name : g.First().name.StartsWith("YildizF") ? "end panel" : "level bar") + ": " + g.Count() + (g.Count() == 1 ? " star" : " stars"));
+        if (stars.Any()) Console.WriteLine("stars: " + string.Join(", ", stars));
+    }
+
+    // A level's slots H1.. as the screen shows them, a row a line from the top: what stands on each slot now.
+    static void Board(List<GameObject> active)
+    {
+        var slots = active.Where(o => Regex.IsMatch(o.name, @"^H\d+$")).OrderBy(o => int.Parse(o.name.Substring(1))).ToList();
+        if (slots.Count == 0) return;
+        Console.WriteLine("board:");
+        var marks = slots.ToDictionary(s => s, s => s.GetComponent<BoxCollider>().enabled ? "." : "#");
+        void Mark(GameObject thing, string mark, bool replace = false)
+        {
+            float Away(GameObject s) => Vector3.Distance(s.transform.position, thing.transform.position);
+            var slot = slots.Where(s => Away(s) < 0.75f).OrderBy(Away).FirstOrDefault();
+            if (slot != null) marks[slot] = replace ? mark : marks[slot] + mark;
+        }
+        foreach (var o in active.Where(o => Regex.IsMatch(o.name, "^(BaslangicNoktasi|Bitis)[23]?$")))
+            Mark(o, (o.name.StartsWith("Bitis") ? "f" : "s") + (o.name.Last() is char c && char.IsDigit(c) ? c : '1'), true);
+        foreach (var o in active.Where(o => o.tag == "yollar" && !o.GetComponents<MonoBehaviour>().All(s => s.enabled)))
+            Mark(o, o.name.Substring(0, 1) + Math.Round(o.transform.eulerAngles.z), true);
+        foreach (var o in active.Where(o => o.tag == "Player")) Mark(o, "o" + o.name.Substring(3));
+        foreach (var o in active.Where(o => o.GetComponent<YildizTriggerScript>() != null)) Mark(o, "*");
+        foreach (var o in active.Where(o => o.tag == "dusman")) Mark(o, "x");
+        foreach (var s in slots.Where(s => s.GetComponent<Animator>().enabled)) marks[s] += "!";
+        int size = (int)Math.Round(Math.Sqrt(slots.Count)), width = marks.Values.Max(m => m.Length);
+        for (int row = 0; row < slots.Count; row += size)
+            Console.WriteLine("  " + string.Join(" ", slots.Skip(row).Take(size).Select(s => marks[s].PadRight(width))).TrimEnd());
+        Console.WriteLine("  key: sN/fN ball N's start/finish, oN ball N now, # filled, . open, D/R/K+degrees a placed straight/ramp/junction, * star, x enemy, ! lit");
+        var lights = active.Where(o => Regex.IsMatch(o.name, "^Y[123]I[123]$")).Select(o => o.name + (o.GetComponent<Animator>().enabled ? "!" : ""));
+        Console.WriteLine("lights: " + string.Join(" ", lights));
     }
 
     // The text as the screen shows it: rich-text colour tags drawn, line breaks as " / ".
