@@ -35,6 +35,8 @@ public class ParaDeposuScript : MonoBehaviour
 
     private int Rast;//Rast için random sayısı üretttik
 
+    private Coroutine GecisReklamCoroutine;//Geçiş reklamını bekleyen coroutine
+
     #endregion
 
     #region Reklam ID'leri
@@ -82,7 +84,11 @@ public class ParaDeposuScript : MonoBehaviour
 
         MobileAds.Initialize(AppId);//Reklamları başlattık
 
-        BannerReklamAl();//Banner reklam aldık
+        // The first scene's sceneLoaded may have made and shown the banner already.
+        if (BannerReklam == null)
+        {
+            BannerReklamAl();//Banner reklam aldık
+        }
 
         InterstitialReklamAl();//Geçiş reklamı aldık
 
@@ -371,9 +377,12 @@ public class ParaDeposuScript : MonoBehaviour
             para.InterstitialReklamAl();
         }
         //Coroutinelerin ilkini durdurduk
-        para.StopCoroutine(para.InsterstitialCoroutine());
+        if (para.GecisReklamCoroutine != null)
+        {
+            para.StopCoroutine(para.GecisReklamCoroutine);
+        }
         //Coroutinenin çalışmasını sağladık
-        para.StartCoroutine(para.InsterstitialCoroutine());
+        para.GecisReklamCoroutine = para.StartCoroutine(para.InsterstitialCoroutine());
     }
 
     /// <summary>
@@ -425,6 +434,8 @@ public class ParaDeposuScript : MonoBehaviour
     public void OdulluReklamGoster()
     {
         OdulluReklam.Show();
+        // Removing the handler before adding it keeps a single handler on the ad.
+        OdulluReklam.OnAdRewarded -= OyuncuyuOdullendir;
         OdulluReklam.OnAdRewarded += OyuncuyuOdullendir;
     }
 

@@ -59,10 +59,10 @@ public class TopAnimScript : MonoBehaviour
 
     private void ToplariDonder(){
 
-        // Only 10 speed slots exist, so more than 10 tagged balls would index past Seri1.
+        // Only 10 speed slots exist, so balls past the tenth reuse them from the first.
         for (int i = 0; i < DonenToplar.Length; i++)
         {
-            DonenToplar[i].GetComponent<Transform>().Rotate(new Vector3(Seri1[i], Seri2[i], Seri3[i]));
+            DonenToplar[i].GetComponent<Transform>().Rotate(new Vector3(Seri1[i % Seri1.Length], Seri2[i % Seri2.Length], Seri3[i % Seri3.Length]));
 
         }
 

@@ -124,7 +124,7 @@ namespace UnityEngine
 
         public Coroutine StartCoroutine(IEnumerator routine) => Host.StartCoroutine(this, routine);
 
-        public void StopCoroutine(IEnumerator routine) => Host.StopCoroutine(routine);
+        public void StopCoroutine(Coroutine routine) => Host.End(routine);
     }
 
     public class Transform : Component
