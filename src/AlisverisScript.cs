@@ -204,16 +204,14 @@ public class AlisverisScript : MonoBehaviour
     }
 
     private string YazilacakYazi(string kalanpara , string son){
-        string yazi = kalanpara + " " + son;
-        return yazi;
+        return kalanpara + " " + son;
     }
 
     /// <summary>
     /// Returns the amount still missing, which is positive whenever the purchase failed.
     /// </summary>
     private int KalanParaHesapla(int ToplamPara , int Fiyat){
-        int KalanPara = Fiyat - ToplamPara;
-        return KalanPara;
+        return Fiyat - ToplamPara;
     }
 
 

@@ -86,7 +86,7 @@ public class LSBKontrolScript : MonoBehaviour
             {
                 this.GetComponent<Button>().interactable = true;
                 BolumAdText.SetActive(true);
-                BolumAdText.GetComponent<Text>().text = "" + this.gameObject.name;
+                BolumAdText.GetComponent<Text>().text = this.gameObject.name;
                 BolumAdText.GetComponent<Text>().fontSize = 70;
                 Yildiz1.SetActive(false); Yildiz2.SetActive(false); Yildiz3.SetActive(false);
             }
@@ -96,7 +96,7 @@ public class LSBKontrolScript : MonoBehaviour
             {
                 this.GetComponent<Button>().interactable = true;
                 BolumAdText.SetActive(true);
-                BolumAdText.GetComponent<Text>().text = "" + this.gameObject.name;
+                BolumAdText.GetComponent<Text>().text = this.gameObject.name;
                 BolumAdText.GetComponent<Text>().fontSize = 70;
                 Yildiz1.SetActive(true); Yildiz2.SetActive(false); Yildiz3.SetActive(false);
             }
@@ -106,7 +106,7 @@ public class LSBKontrolScript : MonoBehaviour
             {
                 this.GetComponent<Button>().interactable = true;
                 BolumAdText.SetActive(true);
-                BolumAdText.GetComponent<Text>().text = "" + this.gameObject.name;
+                BolumAdText.GetComponent<Text>().text = this.gameObject.name;
                 BolumAdText.GetComponent<Text>().fontSize = 70;
                 Yildiz1.SetActive(true); Yildiz2.SetActive(true); Yildiz3.SetActive(false);
             }
@@ -116,7 +116,7 @@ public class LSBKontrolScript : MonoBehaviour
             {
                 this.GetComponent<Button>().interactable = true;
                 BolumAdText.SetActive(true);
-                BolumAdText.GetComponent<Text>().text = "" + this.gameObject.name;
+                BolumAdText.GetComponent<Text>().text = this.gameObject.name;
                 BolumAdText.GetComponent<Text>().fontSize = 70;
                 Yildiz1.SetActive(true); Yildiz2.SetActive(true); Yildiz3.SetActive(true);
             }
