@@ -108,11 +108,11 @@ public class Top1HareketScript : MonoBehaviour
     /// </summary>
     private Vector3 PozisyonAyarla(Vector3 target, Vector3 first)
     {
-        Vector3 vStand;
-        vStand.x=target.x-first.x;
-        vStand.y=target.y-first.y;
-        vStand.z=0f;
-        return vStand;
+        Vector3 Pozisyon;
+        Pozisyon.x=target.x-first.x;
+        Pozisyon.y=target.y-first.y;
+        Pozisyon.z=0f;
+        return Pozisyon;
     }
 
     public void HiziDusur()
